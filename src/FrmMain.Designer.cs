@@ -638,6 +638,7 @@ namespace Simply_Thumbnail_Creator
 				PicBoxThumbnail.Height = 350;
 				
 				HScrollBar1.Value = 0;
+				HScrollBar1_Scroll(HScrollBar1, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
 				
 				
 				TabControl1.SelectTab(1);
