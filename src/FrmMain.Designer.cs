@@ -631,6 +631,7 @@ namespace Simply_Thumbnail_Creator
 					return;
 				var Image = System.Drawing.Image.FromFile(OpenFileDialog1.FileName);
 				
+				PicBoxImage.Image?.Dispose();
 				PicBoxImage.Image = Image;
 				PicBoxThumbnail.Image = Image;
 				

@@ -98,6 +98,11 @@ namespace Simply_Thumbnail_Creator.Tests
 			Assert.Equal("100", Form.LblOrigHeight.Text);
 			Assert.Equal("200", Form.LblOrigWidth.Text);
 			Assert.Equal(1, Form.TabControl1.SelectedIndex);
+
+			var First = Form.PicBoxImage.Image;
+			Form.TabControl1.SelectTab(0);
+			Answer(Form.BtnOpen, MakeImage(60, 120, ImageFormat.Png), "Open");
+			Assert.Throws<ArgumentException>(() => First.Width);
 		}
 
 		[Fact]
