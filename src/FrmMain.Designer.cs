@@ -54,7 +54,7 @@ namespace Simply_Thumbnail_Creator
 			this._Label7 = new System.Windows.Forms.Label();
 			this._BtnOpen = new System.Windows.Forms.Button();
 			this._PicBoxImage = new System.Windows.Forms.PictureBox();
-			this._TcpThunbnail = new System.Windows.Forms.TabPage();
+			this._TcpThumbnail = new System.Windows.Forms.TabPage();
 			this._GroupBox2 = new System.Windows.Forms.GroupBox();
 			this._LblThumbWidth = new System.Windows.Forms.Label();
 			this._LblThumbHeight = new System.Windows.Forms.Label();
@@ -69,7 +69,7 @@ namespace Simply_Thumbnail_Creator
 			this._TcpOrigImg.SuspendLayout();
 			this._GroupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)this._PicBoxImage).BeginInit();
-			this._TcpThunbnail.SuspendLayout();
+			this._TcpThumbnail.SuspendLayout();
 			this._GroupBox2.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)this._PicBoxThumbnail).BeginInit();
 			this.SuspendLayout();
@@ -78,7 +78,7 @@ namespace Simply_Thumbnail_Creator
 			//
 			this._TabControl1.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
 			this._TabControl1.Controls.Add(this._TcpOrigImg);
-			this._TabControl1.Controls.Add(this._TcpThunbnail);
+			this._TabControl1.Controls.Add(this._TcpThumbnail);
 			this._TabControl1.Location = new System.Drawing.Point(3, 3);
 			this._TabControl1.Name = "TabControl1";
 			this._TabControl1.SelectedIndex = 0;
@@ -168,16 +168,16 @@ namespace Simply_Thumbnail_Creator
 			this._PicBoxImage.TabIndex = 0;
 			this._PicBoxImage.TabStop = false;
 			//
-			//TcpThunbnail
+			//TcpThumbnail
 			//
-			this._TcpThunbnail.BackColor = System.Drawing.SystemColors.Control;
-			this._TcpThunbnail.Controls.Add(this._GroupBox2);
-			this._TcpThunbnail.Location = new System.Drawing.Point(4, 22);
-			this._TcpThunbnail.Name = "TcpThunbnail";
-			this._TcpThunbnail.Padding = new System.Windows.Forms.Padding(3);
-			this._TcpThunbnail.Size = new System.Drawing.Size(403, 444);
-			this._TcpThunbnail.TabIndex = 1;
-			this._TcpThunbnail.Text = "Your Thumbnail";
+			this._TcpThumbnail.BackColor = System.Drawing.SystemColors.Control;
+			this._TcpThumbnail.Controls.Add(this._GroupBox2);
+			this._TcpThumbnail.Location = new System.Drawing.Point(4, 22);
+			this._TcpThumbnail.Name = "TcpThumbnail";
+			this._TcpThumbnail.Padding = new System.Windows.Forms.Padding(3);
+			this._TcpThumbnail.Size = new System.Drawing.Size(403, 444);
+			this._TcpThumbnail.TabIndex = 1;
+			this._TcpThumbnail.Text = "Your Thumbnail";
 			//
 			//GroupBox2
 			//
@@ -280,7 +280,7 @@ namespace Simply_Thumbnail_Creator
 			this._GroupBox1.ResumeLayout(false);
 			this._GroupBox1.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)this._PicBoxImage).EndInit();
-			this._TcpThunbnail.ResumeLayout(false);
+			this._TcpThumbnail.ResumeLayout(false);
 			this._GroupBox2.ResumeLayout(false);
 			this._GroupBox2.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)this._PicBoxThumbnail).EndInit();
@@ -302,21 +302,21 @@ namespace Simply_Thumbnail_Creator
 			}
 		}
 		private TabControl _TabControl1;
-		internal virtual TabPage TcpThunbnail
+		internal virtual TabPage TcpThumbnail
 		{
 			[DebuggerNonUserCode()]
 			get
 			{
-				return _TcpThunbnail;
+				return _TcpThumbnail;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
 			set
 			{
-				_TcpThunbnail = value;
+				_TcpThumbnail = value;
 			}
 		}
-		private TabPage _TcpThunbnail;
+		private TabPage _TcpThumbnail;
 		internal virtual TabPage TcpOrigImg
 		{
 			[DebuggerNonUserCode()]
