@@ -642,7 +642,7 @@ namespace Simply_Thumbnail_Creator
 				HScrollBar1_Scroll(HScrollBar1, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
 				
 				
-				TabControl1.SelectTab(1);
+				TabControl1.SelectTab(TcpThumbnail);
 				
 				LblOrigHeight.Text = (Image.Size.Height).ToString();
 				LblOrigWidth.Text = (Image.Size.Width).ToString();
